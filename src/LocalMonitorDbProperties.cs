@@ -12,7 +12,7 @@ public static class LocalMonitorDbProperties
 
     public static string? DbSchema { get; set; } = null;
 
-    #region Horizon
+    #region MaxLength
     public const int MaxLength_Code = 64;
 
     public const int MaxLength_Name = 256;
